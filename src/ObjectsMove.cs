@@ -5,6 +5,10 @@ public class ObjectsMove : MonoBehaviour {
 	private float endPos;				// the end position
 	private float startPos;				// starting position
 	private int index;
+	// Awake is called once, before OnEnable
+	void Awake(){
+		SetstartPosAndEndPos();
+	}
 	//sets the starting and ending position for the object
 	public void SetstartPosAndEndPos(){
 		// Screen point (0,0) is the bottom-left corner, so pos.x is the camera's left edge in
@@ -43,12 +47,10 @@ public class ObjectsMove : MonoBehaviour {
 	void OnEnable(){
 		if(tag == "Zombie"){
 			// assigns a random integer, for which speed to use when moving the object
-			index = Random.Range (0, GameController.Instance.zombieSpeed.Length - 1);
+			index = Random.Range (0, GameController.Instance.zombieSpeed.Length);
 		}
 		// assigns a ramdom y position for the object
 		float yPos = Random.Range(GameController.Instance.objectMinYPos, GameController.Instance.objectMaxYPos);
-		// startPos is only set by SetstartPosAndEndPos, so that method must run before the object
-		// is enabled, or it spawns at x = 0.
 		transform.position = new Vector3 (startPos, yPos, 0);				
 	}			
 }
